@@ -1159,6 +1159,53 @@ namespace ContactOperation
                 return __progressLocations;
             }
         }
+        public global::Microsoft.XLANGs.Core.StopConditions segment0(global::Microsoft.XLANGs.Core.StopConditions stopOn)
+        {
+            global::Microsoft.XLANGs.Core.Segment __seg = _segments[0];
+            global::Microsoft.XLANGs.Core.Context __ctx = (global::Microsoft.XLANGs.Core.Context)_stateMgrs[0];
+            __Dispatcher_1 __Dispatcher_1Ctx = (__Dispatcher_1)_stateMgrs[1];
+            __Dispatcher_root_0 __Dispatcher_root_0Ctx = (__Dispatcher_root_0)_stateMgrs[0];
+            switch (__seg.Progress)
+            {
+                case 0:
+                    ContactIn = new ContactOperation.ContactInType(0, this);
+                    RoutingDynamicPort = new ContactOperation.RoutingDynamicPortType(1, this);
+                    ContactOut = new ContactOperation.ContactOutType(2, this);
+                    __ctx.PrologueCompleted = true;
+                    __Dispatcher_root_0Ctx.__subWrapper0 = new global::Microsoft.XLANGs.Core.SubscriptionWrapper((global::Microsoft.XLANGs.Core.PortBase)ContactIn, this);
+                    if (!this.PostProgressInc(__seg, __ctx, 1))
+                    {
+                        return global::Microsoft.XLANGs.Core.StopConditions.Paused;
+                    }
+                    goto case 1;
+                case 1:
+                    __Dispatcher_1Ctx = new __Dispatcher_1(this);
+                    _stateMgrs[1] = __Dispatcher_1Ctx;
+                    if (!this.PostProgressInc(__seg, __ctx, 2))
+                    {
+                        return global::Microsoft.XLANGs.Core.StopConditions.Paused;
+                    }
+                    goto case 2;
+                case 2:
+                    __ctx.StartContext(__seg, __Dispatcher_1Ctx);
+                    if (!this.PostProgressInc(__seg, __ctx, 3))
+                    {
+                        return global::Microsoft.XLANGs.Core.StopConditions.Paused;
+                    }
+                    return global::Microsoft.XLANGs.Core.StopConditions.Blocked;
+                case 3:
+                    if (!this.PreProgressInc(__seg, __ctx, 4))
+                    {
+                        return global::Microsoft.XLANGs.Core.StopConditions.Paused;
+                    }
+                    __Dispatcher_1Ctx.Finally();
+                    goto case 4;
+                case 4:
+                    __seg.SegmentDone();
+                    break;
+            }
+            return global::Microsoft.XLANGs.Core.StopConditions.Completed;
+        }
         public global::Microsoft.XLANGs.Core.StopConditions segment1(global::Microsoft.XLANGs.Core.StopConditions stopOn)
         {
             global::Microsoft.XLANGs.Core.Envelope receiveEnvelope0 = null;
@@ -2414,9 +2461,8 @@ namespace ContactOperation
                     global::Microsoft.XLANGs.Core.FaultReceiveException fex = __exv__ as global::Microsoft.XLANGs.Core.FaultReceiveException;
                     if (fex == null && __exv__ is global::System.Exception)
                     {
-                        // Progress 1 is used because the catch segment's case 0 is where
-                        // OnBeginCatchHandler runs before Reset; restarting at 1 skips nothing
-                        // needed after the engine has already entered the handler.
+                        // Reset(1) re-arms the catch segment with one pending predecessor and
+                        // Progress 0, so it starts at case 0, where OnBeginCatchHandler runs.
                         __seg.Reset(1);
                         __seg.PredecessorDone(_service);
                         return true;
