@@ -1168,9 +1168,9 @@ namespace ContactOperation
             switch (__seg.Progress)
             {
                 case 0:
-                    ContactIn = new ContactOperation.ContactInType(0, this);
-                    RoutingDynamicPort = new ContactOperation.RoutingDynamicPortType(1, this);
-                    ContactOut = new ContactOperation.ContactOutType(2, this);
+                    ContactIn = new global::ContactOperation.ContactInType(0, this);
+                    RoutingDynamicPort = new global::ContactOperation.RoutingDynamicPortType(1, this);
+                    ContactOut = new global::ContactOperation.ContactOutType(2, this);
                     __ctx.PrologueCompleted = true;
                     __Dispatcher_root_0Ctx.__subWrapper0 = new global::Microsoft.XLANGs.Core.SubscriptionWrapper((global::Microsoft.XLANGs.Core.PortBase)ContactIn, this);
                     if (!this.PostProgressInc(__seg, __ctx, 1))
