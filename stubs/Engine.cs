@@ -63,8 +63,7 @@ namespace Microsoft.XLANGs.Core
 
         protected bool PostProgressInc(Segment seg, Context ctx, int progress)
         {
-            seg.Progress = progress;
-            return true;
+            return PreProgressInc(seg, ctx, progress);
         }
 
         protected XLANGMessage CreateMessageWrapperForUserCode(XMessage msg)
